@@ -30,8 +30,7 @@ namespace BigFuckingSwords
         public static bool Prefix(Crafting __instance, CraftingPiece.PieceTypes scalingPieceType,ref int percentage)
         {
             int supplement = percentage - 100;
-            int supplement2 = supplement * 10;
-            percentage = percentage + supplement2;
+            percentage = percentage + supplement * 10;
             // Returning true lets the original method run with the altered percentage.
             return true;
         }
