@@ -1,7 +1,6 @@
 using TaleWorlds.MountAndBlade;    
 using HarmonyLib;    
 using TaleWorlds.Core;
-using System.Xml.Serialization;
 
 namespace BigFuckingSwords
 {
